@@ -3,7 +3,6 @@ using System.Windows.Controls;
 using System.Windows.Ink;
 using System.Windows.Media.Animation;
 using System.ServiceModel.DomainServices.Client.ApplicationServices;
-using System.Windows.Browser;
 namespace MainMenuModule
 {
 	// Use the WebContext as a container for WebServiceApplicationServices to allow

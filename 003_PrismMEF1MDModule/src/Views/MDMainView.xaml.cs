@@ -19,5 +19,14 @@ namespace PrismMEF1.MDModule.Views
         {
             InitializeComponent();
         }
+
+        /// <summary>
+        /// Supplied by MEF when it builds the view; txtMessage binds to its Irum.
+        /// </summary>
+        [Import]
+        public MDMainViewModel ViewModel
+        {
+            set { DataContext = value; }
+        }
     }
 }
